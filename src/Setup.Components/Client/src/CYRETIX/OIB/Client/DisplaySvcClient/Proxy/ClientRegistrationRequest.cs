@@ -1,0 +1,18 @@
+namespace www.valvirio.com.OIB._2012._05.DisplayService.Contracts.Service {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ClientRegistrationRequest", WrapperNamespace="http://www.valvirio.com/OIB/2012/05/DisplayService/Contracts/Message", IsWrapped=true)]
+    public class ClientRegistrationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.valvirio.com/OIB/2012/05/DisplayService/Contracts/Message", Order=0)]
+        public www.valvirio.com.OIB._2012._05.DisplayService.Contracts.Data.ClientRegistration Client;
+        
+        public ClientRegistrationRequest() {
+        }
+        
+        public ClientRegistrationRequest(www.valvirio.com.OIB._2012._05.DisplayService.Contracts.Data.ClientRegistration Client) {
+            this.Client = Client;
+        }
+    }
+}
