@@ -6,14 +6,8 @@ using System.Linq;
 using System.ServiceModel;
 using System.ServiceModel.Channels;
 using System.Reflection;
-using www.valvirio.com.OIB._2008._05.EventingAdministration.Proxy;
-using www.valvirio.com.OIB._2008._05.Eventing.Proxy;
-using www.valvirio.com.OIB._2008._05.ConfigurationManager.Proxy;
-using www.valvirio.com.OIB._2008._05.ServiceLocator.Proxy;
 using www.valvirio.com.OIB._2008._05.ServiceLocator.Contracts.Data;
 using www.valvirio.com.OIB._2008._05.ConfigurationManager.Contracts.Data;
-using www.valvirio.com.OIB._2008._05.SpiProvider.Proxy;
-using www.valvirio.com.OIB._2008._05.SpiProvider.Contracts.Service;
 using www.valvirio.com.OIB._2012._05.DisplayService.Contracts.Service;
 
 #endregion

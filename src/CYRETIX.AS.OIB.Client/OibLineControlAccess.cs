@@ -1,6 +1,5 @@
 using System;
 using Cyretix.As.Oib.ValvirioPro.LineControl.Proxy;
-using Cyretix.As.Oib.ValvirioPro.LineControl.Proxy.Business.Objects;
 
 namespace Cyretix.As.Oib.Client
 {
@@ -23,6 +22,7 @@ namespace Cyretix.As.Oib.Client
             catch (Exception ex)
             {
                 Log.LogExeptionGeneric(ex);
+                Dispose();
                 throw;
             }
         }

@@ -200,7 +200,7 @@ namespace Cyretix.As.Oib.Client
 
         bool IValvirioSetupCenterExternalControl.Ping()
         {
-            return Ping != null && Ping();
+            return OnPing() || (Ping != null && Ping());
         }
 
         ExternalControlResult[] IValvirioSetupCenterExternalControl.GetPackagingUnitControlStatus(PackagingUnitLocation[] packagingUnitLocations)

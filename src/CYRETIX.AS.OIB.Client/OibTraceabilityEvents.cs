@@ -186,7 +186,7 @@ namespace Cyretix.As.Oib.Client
 
         bool ITraceabilityOibService.Ping()
         {
-            return Ping != null && Ping();
+            return OnPing() || (Ping != null && Ping());
         }
 
         string ITraceabilityOibService.BoardCheckIn(CheckInData checkInData)

@@ -72,14 +72,14 @@ namespace Cyretix.As.Oib.Client
                                     MaxDepth = int.MaxValue,
                                     MaxNameTableCharCount = int.MaxValue,
                                     MaxStringContentLength = int.MaxValue
-                                },
-                            ReliableSession =
-                                {
-                                    Enabled = isReliable,
-                                    InactivityTimeout = TimeSpan.MaxValue,
-                                    Ordered = true
                                 }
                         };
+                    if (((NetTcpBinding)binding).ReliableSession != null)
+                    {
+                        ((NetTcpBinding)binding).ReliableSession.Enabled = isReliable;
+                        ((NetTcpBinding)binding).ReliableSession.InactivityTimeout = TimeSpan.MaxValue;
+                        ((NetTcpBinding)binding).ReliableSession.Ordered = true;
+                    }
                     break;
                 case ProtocolType.Msmq:
                     {

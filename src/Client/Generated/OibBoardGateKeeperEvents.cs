@@ -195,7 +195,7 @@ namespace Cyretix.As.Oib.Client
 
         bool g_srv.IBoardNotification.Ping()
         {
-            return Ping != null && Ping();
+            return OnPing() || (Ping != null && Ping());
         }
 
 

@@ -6,7 +6,6 @@ using System.Xml.XPath;
 using System.ServiceModel;
 using System.ServiceModel.Dispatcher;
 
-using Cyretix.As.Oib.Common;
 using www.valvirio.com.OIB._2008._05.SetupCenter.Contracts.Data;
 using www.valvirio.com.OIB._2008._05.SetupCenter.Contracts.Service;
 
@@ -131,7 +130,7 @@ namespace Cyretix.As.Oib.Client {
       return new XPathMessageFilter(xpath, nsmgr);
     }
 
-    public void Dispose() {
+    public override void Dispose() {
       if (IsDisposed) {
         return;
       }

@@ -31,7 +31,7 @@ namespace Cyretix.As.Oib.Client
                 return null;
             }
 
-            if (queue.Status == EventingContracts.QueueStatus.Disabled)
+            if (queue.Status == QueueStatus.Disabled)
             {
                 Log.Wrn("Queue of '{0}' is disabled. Restarting queue.", serviceName);
 

@@ -8,6 +8,8 @@ using Cyretix.As.Oib.Monitoring.Proxy.Business.Objects;
 
 namespace Cyretix.As.Oib.Client
 {
+    using Monitoring = Cyretix.As.Oib.Monitoring.Proxy.Architecture.Objects.Monitoring;
+
     /// <summary>
     /// Zugriff auf die Oib-Monitoring Dienste.
     /// </summary>

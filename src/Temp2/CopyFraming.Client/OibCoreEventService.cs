@@ -148,6 +148,9 @@ namespace Cyretix.As.Oib.Client
     /// </summary>
     public override void Stop()
     {
+      if (!IsStarted)
+        return;
+
       using (var subscriptio = OibClient.GetSubscriptionManagerClient())
       {
         if (OibCoreSubscriptionParamters.SubscriptionType == SubscriptionType.OneTime)
@@ -161,6 +164,7 @@ namespace Cyretix.As.Oib.Client
       }
 
       _subscriptionMaintenanceThread.Stop();
+      base.Stop();
       
       Log.Inf("{0}: Stop of event processing.", OibServiceDisplayName);
     }

@@ -1,7 +1,7 @@
+using Cyretix.As.Oib.Monitoring.Proxy.Business.EventArgs;
 using Cyretix.As.Oib.WS.Eventing.Contracts.Data;
 
 using www.valvirio.com.OIB._2008._05.SetupCenter.Contracts.Data;
-using www.valvirio.com.OIB._2009._03.Placements.Contracts.Data;
 using www.valvirio.com.OIB._2009._03.Traceability.Contracts.Data;
 using www.valvirio.com.OIB._2011._07.BoardGateKeeper.Contracts.Service;
 
@@ -99,17 +99,31 @@ namespace Cyretix.As.Oib.Client
     /// </summary>
     public delegate void MessagesReceivedEvent(object sender, MessagesReceivedEventArgs args);
 
-    /// <summary>
-    /// Event that is fired when a ping event takes place
-    /// </summary>
-    public delegate void PingEvent(object sender, PingEventArgs args);
-
-    /// <summary>
-    /// Event when station has received recipe for specified board assembly.
-    /// </summary>
-    public delegate void RecipeSecifiedForStationEvent(object sender, RecipeSecifiedForStationEventArgs args);
-
     public delegate void SpliceChainSplitedEvent(object sender, SpliceChainSplitedEventArgs args);
+
+    /// <summary>Event that is fired when a board has been processed</summary>
+    public delegate void BoardProcessedEvent(object sender, BoardProcessedEventArgs args);
+
+    /// <summary>Event that is fired when the monitoring configuration has changed</summary>
+    public delegate void ConfigurationChangedEvent(object sender, ConfigurationChangedEventArgs args);
+
+    /// <summary>Event that is fired when a station changes its pass mode</summary>
+    public delegate void PassmodeEvent(object sender, PassmodeEventArgs args);
+
+    /// <summary>Event that is fired when a pickup has been observed</summary>
+    public delegate void PickupObservationEvent(object sender, PickupObservationEventArgs args);
+
+    /// <summary>Event that is fired when a recipe activation has changed</summary>
+    public delegate void RecipeActivationChangeEvent(object sender, RecipeActivationChangeEventArgs args);
+
+    /// <summary>Event that is fired when a recipe has changed</summary>
+    public delegate void RecipeChangeEvent(object sender, RecipeChangeEventArgs args);
+
+    /// <summary>Event that is fired when a setup has been updated</summary>
+    public delegate void SetupUpdateEvent(object sender, SetupCollectionEventArgs args);
+
+    /// <summary>Event that is fired when a station reports an event</summary>
+    public delegate void StationEvent(object sender, StationEventArgs args);
 
     /// <summary>
     /// Ping function called by OIB client

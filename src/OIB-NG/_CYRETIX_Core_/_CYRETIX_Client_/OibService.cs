@@ -74,10 +74,16 @@ namespace Cyretix.As.Oib.Client
 
         #region Events
 
+        private EventHandler<ServiceHealthStatusEventArgs> _healthStatusChanged;
+
         /// <summary>
-        /// The health status of the service has changed.
+        /// The health status of the service has changed. The first handler starts the health check thread.
         /// </summary>
-        public event EventHandler<ServiceHealthStatusEventArgs> HealthStatusChanged;
+        public event EventHandler<ServiceHealthStatusEventArgs> HealthStatusChanged
+        {
+            add { CheckDisposed(); _healthStatusChanged += value; _serviceHealthcheckThread.Start(); }
+            remove { _healthStatusChanged -= value; }
+        }
 
         #endregion
 
@@ -115,8 +121,6 @@ namespace Cyretix.As.Oib.Client
             var healthcheckInterval = TimeSpan.FromMinutes(1);
 
             _serviceHealthcheckThread = new ServiceHealthcheckThread(this, healthcheckInterval);
-
-            _serviceHealthcheckThread.Start();
         }
 
         ~OibService()
@@ -224,7 +228,7 @@ namespace Cyretix.As.Oib.Client
         /// <param name="healthStatus">Health status changes.</param>
         internal void OnHealthStatusChanged(HealthStatus healthStatus)
         {
-            var handler = HealthStatusChanged;
+            var handler = _healthStatusChanged;
 
             if (handler != null)
             {

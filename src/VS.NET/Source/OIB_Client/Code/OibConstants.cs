@@ -114,7 +114,7 @@ namespace Cyretix.As.Oib.Client
 
         public static string SubscriptionTopicMonitoring = "Siemens_Valvirio_OIB_Monitoring";
 
-        public static string SubscriptionTopicSetupCenter = "VALVIRIO_OIB_SetupCenter_Notify";
+        public static string SubscriptionTopicSetupCenter = "VALVIRIO:OIB:SetupCenter:Notify";
 
 
         public static String ServiceNameTraceability =

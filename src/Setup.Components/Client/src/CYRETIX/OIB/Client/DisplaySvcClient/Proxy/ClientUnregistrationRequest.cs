@@ -1,0 +1,18 @@
+namespace www.valvirio.com.OIB._2012._05.DisplayService.Contracts.Service {
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Advanced)]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ServiceModel.MessageContractAttribute(WrapperName="ClientUnregistrationRequest", WrapperNamespace="http://www.valvirio.com/OIB/2012/05/DisplayService/Contracts/Message", IsWrapped=true)]
+    public class ClientUnregistrationRequest {
+        
+        [System.ServiceModel.MessageBodyMemberAttribute(Namespace="http://www.valvirio.com/OIB/2012/05/DisplayService/Contracts/Message", Order=0)]
+        public string ClientGUID;
+        
+        public ClientUnregistrationRequest() {
+        }
+        
+        public ClientUnregistrationRequest(string ClientGUID) {
+            this.ClientGUID = ClientGUID;
+        }
+    }
+}
