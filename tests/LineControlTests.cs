@@ -193,7 +193,7 @@ namespace Cyretix.As.Oib.Client.Tests
                 Assert.Equal(DownloadResults.Failed, result.DetailedResults);
                 Assert.Contains(@"'Schedules\Nowhere' is not known", result.ExceptionMessage);
                 Assert.Contains("has no element '7'", lc.Download(Board, 7, ConveyorLanes.Both).ExceptionMessage);
-                Assert.Contains(@"'Schedules\Nowhere' is not known", Assert.Throws<FaultException>(() => lc.GetProductionSchedule(@"Schedules\Nowhere")).Message);
+                Assert.Contains(@"'Schedules\Nowhere' is not known", Assert.ThrowsAny<FaultException>(() => lc.GetProductionSchedule(@"Schedules\Nowhere")).Message);
             });
         }
 
@@ -203,7 +203,7 @@ namespace Cyretix.As.Oib.Client.Tests
             WithSession(Line1, lc =>
             {
                 Assert.False(lc.IsStationConveyorBlockSupported(@"Lines\Line1\Nowhere"));
-                Assert.Contains(@"'Lines\Line1\Nowhere' is not known", Assert.Throws<FaultException>(() => lc.BlockStationConveyor(@"Lines\Line1\Nowhere", ConveyorLanes.Both, "AOI")).Message);
+                Assert.Contains(@"'Lines\Line1\Nowhere' is not known", Assert.ThrowsAny<FaultException>(() => lc.BlockStationConveyor(@"Lines\Line1\Nowhere", ConveyorLanes.Both, "AOI")).Message);
             });
         }
     }

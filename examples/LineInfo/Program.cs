@@ -20,7 +20,8 @@ namespace LineInfo
                 Console.WriteLine("Configured lines: " + string.Join(", ", client.GetConfiguredValvirioLines()));
                 foreach (var service in new[] { OibConstants.ServiceNameSetupCenterAccess, OibConstants.ServiceNameLineControl, OibConstants.ServiceNameSpi, OibConstants.ServiceNameMonitoring })
                 {
-                    Console.WriteLine("{0} for {1}: {2}", service, client.LineFullPath, string.Join(", ", client.GetServiceHostnameForLine(service, client.LineFullPath)));
+                    var hosts = client.GetServiceHostnameForLine(service, client.LineFullPath);
+                    Console.WriteLine("{0} for {1}: {2}", service, client.LineFullPath, hosts.Count == 0 ? "no adapter" : string.Join(", ", hosts));
                 }
             }
             return 0;

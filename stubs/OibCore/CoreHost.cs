@@ -17,7 +17,6 @@ namespace OibCore
             { "ISubscriptionManager", OibConstants.EventingSubscriptionAddressTemplate },
             { "IEventingAdministration", OibConstants.EventingAdministrationAddressTemplate },
             { "IValvirioSetupCenterNotifyOneWay", OibConstants.EventingNotificationManagerAddressTemplate },
-            { "IValvirioSetupCenterNotifyNewOneWay", OibConstants.EventingNotificationManagerAddressTemplate },
             { "IValvirioSetupCenter", OibConstants.SetupCenterAddressTemplate },
             { "ILineControl", OibConstants.LineControlAdapterAddressTemplate },
             { "IMonitoringAdapter", OibConstants.MonitoringAdapterAddressTemplate },

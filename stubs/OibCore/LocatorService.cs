@@ -112,7 +112,7 @@ namespace OibCore
 
         private int IdOf(Isa95Base node)
         {
-            return node == null ? -1 : _objectIds[node.Path];
+            lock (_services) { return node == null ? -1 : _objectIds[node.Path]; }
         }
 
         private ServiceDescription Store(ServiceDescription description, bool allowConfigurationOverwrite)

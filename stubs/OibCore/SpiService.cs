@@ -20,6 +20,7 @@ namespace OibCore
         private readonly Dictionary<string, Dictionary<int, string>> _spiSchedules = new Dictionary<string, Dictionary<int, string>>();
         private readonly HashSet<Tuple<string, PropertyId>> _spiSubscribers = new HashSet<Tuple<string, PropertyId>>();
         private ServiceHost _spiHost;
+        private bool _spiOff;
         private int _spiLastOid;
 
         /// <summary>The station OIDs by VALVIRIO Pro path (the OID is the work cell's layout id).</summary>
@@ -42,12 +43,14 @@ namespace OibCore
                 _spiLines[line.CustomAttributes[OibConstants.CmValvirioProPath]] = new Line { StationInLines = stations.Select(s => new StationInLine { Station = new Station { OID = IdOf(s) } }).ToList() };
             }
             _spiLastOid = All().Max(o => IdOf(o));
-            CmdSpi(new[] { "on" });
+            _spiHost = new ServiceHost(this, new Uri(string.Format(OibConstants.SpiAdapterAddressTemplate, Host)));
+            _spiHost.AddServiceEndpoint(typeof(ISpiAdapter), new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue }, "");
+            _spiHost.Open();
         }
 
         partial void StopSpi()
         {
-            CmdSpi(new[] { "off" });
+            if (_spiHost != null) { _spiHost.Close(TimeSpan.FromSeconds(1)); }
         }
 
         /// <summary>Command "spi [on|off]": shows the SPI adapter, or lets it answer (not).</summary>
@@ -55,18 +58,10 @@ namespace OibCore
         {
             lock (_spiLock)
             {
-                if (args.Length > 0 && args[0] == "on" && _spiHost == null)
-                {
-                    _spiHost = new ServiceHost(this, new Uri(string.Format(OibConstants.SpiAdapterAddressTemplate, Host)));
-                    _spiHost.AddServiceEndpoint(typeof(ISpiAdapter), new NetTcpBinding(SecurityMode.None) { MaxReceivedMessageSize = int.MaxValue }, "");
-                    _spiHost.Open();
-                }
-                if (args.Length > 0 && args[0] == "off" && _spiHost != null)
-                {
-                    _spiHost.Abort();
-                    _spiHost = null;
-                }
-                return string.Format("SPI adapter {0}answers at {1}; stations (OID): {2}; {3} subscriber(s).", _spiHost == null ? "no longer " : "",
+                // the host stays open: closing a net.tcp listener while a client connects crashes Mono's accept thread
+                if (args.Length > 0 && (args[0] == "on" || args[0] == "off"))
+                    _spiOff = args[0] == "off";
+                return string.Format("SPI adapter {0}answers at {1}; stations (OID): {2}; {3} subscriber(s).", _spiOff ? "no longer " : "",
                     string.Format(OibConstants.SpiAdapterAddressTemplate, Host), string.Join(", ", SpiStations.Select(s => s.Key + " (" + s.Value + ")")), _spiSubscribers.Count);
             }
         }
@@ -122,6 +117,7 @@ namespace OibCore
 
         string ISpiAdapter.GetDatabaseId()
         {
+            if (_spiOff) { throw new FaultException("The SPI adapter does not answer."); }
             return SpiDatabaseId;
         }
 

@@ -31,6 +31,7 @@ namespace Cyretix.As.Oib.Client
             catch (System.Exception e)
             {
                 Log.LogExeptionGeneric(e);
+                Dispose();
                 throw;
             }
         }

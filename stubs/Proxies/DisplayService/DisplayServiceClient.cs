@@ -40,7 +40,7 @@ namespace Cyretix.As.Oib.DisplayService.Proxy.Architecture.Objects
             }
             catch (Exception)
             {
-                if (_callbackHost != null) { _callbackHost.Abort(); }
+                CloseCallbackHost();
                 throw;
             }
         }
@@ -66,8 +66,14 @@ namespace Cyretix.As.Oib.DisplayService.Proxy.Architecture.Objects
             }
             finally
             {
-                if (_callbackHost != null) { _callbackHost.Abort(); }
+                CloseCallbackHost();
             }
+        }
+
+        // Not Abort: under Mono it can race the host's listener loop, whose thread then ends the process.
+        private void CloseCallbackHost()
+        {
+            if (_callbackHost != null) { _callbackHost.Close(TimeSpan.FromSeconds(1)); }
         }
 
         private System.ServiceModel.Channels.Binding Binding(EndpointAddress address, bool tcpPortSharingEnabled)

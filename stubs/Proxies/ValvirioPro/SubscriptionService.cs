@@ -60,7 +60,7 @@ namespace Cyretix.As.Oib.ValvirioPro.Proxy.Architecture.Notifications
             {
                 // the adapter forgets subscribers it cannot reach
             }
-            _host.Abort();
+            _host.Close(TimeSpan.FromSeconds(1));
             _host = null;
         }
 

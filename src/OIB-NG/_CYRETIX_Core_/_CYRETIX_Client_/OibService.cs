@@ -74,16 +74,10 @@ namespace Cyretix.As.Oib.Client
 
         #region Events
 
-        private EventHandler<ServiceHealthStatusEventArgs> _healthStatusChanged;
-
         /// <summary>
-        /// The health status of the service has changed. The first handler starts the health check thread.
+        /// The health status of the service has changed.
         /// </summary>
-        public event EventHandler<ServiceHealthStatusEventArgs> HealthStatusChanged
-        {
-            add { CheckDisposed(); _healthStatusChanged += value; _serviceHealthcheckThread.Start(); }
-            remove { _healthStatusChanged -= value; }
-        }
+        public event EventHandler<ServiceHealthStatusEventArgs> HealthStatusChanged;
 
         #endregion
 
@@ -121,6 +115,8 @@ namespace Cyretix.As.Oib.Client
             var healthcheckInterval = TimeSpan.FromMinutes(1);
 
             _serviceHealthcheckThread = new ServiceHealthcheckThread(this, healthcheckInterval);
+
+            _serviceHealthcheckThread.Start();
         }
 
         ~OibService()
@@ -228,7 +224,7 @@ namespace Cyretix.As.Oib.Client
         /// <param name="healthStatus">Health status changes.</param>
         internal void OnHealthStatusChanged(HealthStatus healthStatus)
         {
-            var handler = _healthStatusChanged;
+            var handler = HealthStatusChanged;
 
             if (handler != null)
             {

@@ -67,6 +67,7 @@ namespace Cyretix.As.Oib.Client
             catch (Exception ex)
             {
                 Log.LogExeptionGeneric(ex);
+                Dispose();
                 throw;
             }
         }

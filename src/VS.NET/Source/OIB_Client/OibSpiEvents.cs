@@ -43,7 +43,10 @@ namespace Cyretix.As.Oib.Client
             : base(oibClient, "OibSpiEvents", "VALVIRIO Pro Event Receiver")
         {
             if (oibSpiSession == null)
+            {
+                Dispose();
                 throw new ArgumentNullException("oibSpiSession");
+            }
 
             _oibSpiAccess = oibSpiSession;
 
