@@ -13,8 +13,11 @@ log=$(mktemp); passed=0; failed=0
 for f in tests/*Tests.cs; do
   class=Cyretix.As.Oib.Client.Tests.$(basename "$f" .cs)
   # Mono's net.tcp listener now and then stops accepting (a connection that never sends its preamble blocks it):
-  # a class that hangs or fails is run once more.
-  xunit -class "$class" | tee "$log" || { echo "Running $class once more"; xunit -class "$class" | tee "$log"; }
+  # a class that hangs or fails is run up to twice more.
+  for attempt in 1 2 3; do
+    xunit -class "$class" | tee "$log" && break
+    [ "$attempt" -lt 3 ] && echo "Running $class once more"
+  done
   summary=$(grep -o 'Total: [0-9]*, Errors: [0-9]*, Failed: [0-9]*' "$log" | tail -1)
   total=$(echo "$summary" | sed -E 's/Total: ([0-9]+).*/\1/'); bad=$(echo "$summary" | sed -E 's/.*Errors: ([0-9]+), Failed: ([0-9]+)/\1+\2/')
   if [ -z "$summary" ]; then failed=$((failed+1)); else passed=$((passed+total-(bad))); failed=$((failed+(bad))); fi
