@@ -71,13 +71,7 @@ namespace OibCore
 
         private string CallReceivers<T>(string serviceName, string line, Func<T, object> call)
         {
-            return CallReceivers(serviceName, line, address =>
-            {
-                using (var factory = new ChannelFactory<T>(EndpointHelper.CreateDefaultBinding(address), address))
-                {
-                    return call(factory.CreateChannel());
-                }
-            });
+            return CallReceivers(serviceName, line, address => Call(address.Uri.AbsoluteUri, call));
         }
 
         /// <summary>Calls each receiver of the service that the locator finds for the line; one answer a line.</summary>

@@ -102,20 +102,22 @@ namespace OibCore
                 lock (_eventingLock)
                 {
                     receiver = _receivers[address];
-                    receiver.Messages.Add(Tuple.Create<string, Action>(msgId, () => Send(address, call)));
+                    receiver.Messages.Add(Tuple.Create<string, Action>(msgId, () => Call<T>(address, c => { call(c); return null; })));
                 }
                 Flush(receiver);
             }
             return addresses.Count;
         }
 
-        private static void Send<T>(string address, Action<T> call)
+        /// <summary>Calls an operation of a receiver over a channel of its own: closed after, aborted on failure.</summary>
+        private static object Call<T>(string address, Func<T, object> call)
         {
             var factory = new ChannelFactory<T>(EndpointHelper.CreateDefaultBinding(new EndpointAddress(address)), address);
             try
             {
-                call(factory.CreateChannel());
+                var answer = call(factory.CreateChannel());
                 factory.Close();
+                return answer;
             }
             catch (Exception)
             {

@@ -99,16 +99,13 @@ namespace OibCore
             var reached = 0;
             foreach (var address in subscribers)
             {
-                var factory = new ChannelFactory<ISpiPropertyUpdate>(new NetTcpBinding(SecurityMode.None), address);
                 try
                 {
-                    factory.CreateChannel().PropertyUpdate(PropertyId.SPD_LID_DOWNLOAD_RECIPE_DATA, recipe.OID);
-                    factory.Close();
+                    Call<ISpiPropertyUpdate>(address, c => { c.PropertyUpdate(PropertyId.SPD_LID_DOWNLOAD_RECIPE_DATA, recipe.OID); return null; });
                     reached++;
                 }
                 catch (Exception)
                 {
-                    factory.Abort();
                     ((ISpiAdapter)this).Unsubscribe(address, PropertyId.SPD_LID_DOWNLOAD_RECIPE_DATA);
                 }
             }
