@@ -149,6 +149,17 @@ namespace Cyretix.As.Oib.Client.Tests
         }
 
         [Fact]
+        public void TheSameSubscriptionManagerClientAnswersAgainAfterAFault()
+        {
+            using (var client = Client())
+            using (var manager = client.GetSubscriptionManagerClient())
+            {
+                Assert.ThrowsAny<FaultException>(() => manager.Subscribe("EventingTests:Unknown", new Subscribe()));
+                Assert.Contains(OibConstants.SubscriptionTopicSetupCenter, manager.GetAvailableSubscriptionTopics());
+            }
+        }
+
+        [Fact]
         public void MaintenanceRestartsADisabledQueueReportsItAndRenewsOneTimeSubscriptions()
         {
             var renewInterval = OibConstants.DefaultRenewInterval;

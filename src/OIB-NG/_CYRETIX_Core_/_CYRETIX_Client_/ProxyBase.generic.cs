@@ -19,7 +19,7 @@ namespace Cyretix.As.Oib.Client
         /// <summary>
         /// Channel factory
         /// </summary>
-        public readonly ChannelFactory<T> ChannelFactory;
+        public ChannelFactory<T> ChannelFactory;
 
         /// <summary>
         /// Endpoint address of the service
@@ -66,7 +66,7 @@ namespace Cyretix.As.Oib.Client
                 // get proxy
                 if (Equals(default(T), _proxy))
                 {
-                    _proxy = ChannelFactory.CreateChannel();
+                    _proxy = CreateChannel();
                 }
 
                 var proxyAsChannel = _proxy as IClientChannel;
@@ -99,7 +99,7 @@ namespace Cyretix.As.Oib.Client
                     }
                     catch { };
 
-                    _proxy = ChannelFactory.CreateChannel();
+                    _proxy = CreateChannel();
                     proxyAsChannel = _proxy as IClientChannel;
 
                     if (proxyAsChannel == null)
@@ -439,6 +439,22 @@ namespace Cyretix.As.Oib.Client
 
         #endregion
         #region private helpers
+
+        /// <summary>
+        /// Creates a channel; from a new factory of the same endpoint where the factory was disposed (Mono disposes it with an aborted channel).
+        /// </summary>
+        T CreateChannel()
+        {
+            try
+            {
+                return ChannelFactory.CreateChannel();
+            }
+            catch (ObjectDisposedException)
+            {
+                ChannelFactory = new ChannelFactory<T>(ChannelFactory.Endpoint);
+                return ChannelFactory.CreateChannel();
+            }
+        }
 
         void HandleCallException(string methodName, Exception ex, ref bool isRetry)
         {
