@@ -261,6 +261,22 @@ namespace Cyretix.As.Oib.Client.Tests
         }
 
         [Fact]
+        public void SubscriptionChecksRunAgainAfterStopAndStart()
+        {
+            using (var client = Client())
+            using (var events = Events(client, SubscriptionType.Permanent, 9157, TimeSpan.FromSeconds(1)))
+            using (var checkedAgain = new ManualResetEventSlim())
+            {
+                events.Start();
+                events.Stop();
+                Thread.Sleep(TimeSpan.FromSeconds(2)); // the maintenance thread sees the stop
+                events.SubscriptionHealthStatus += (s, a) => checkedAgain.Set();
+                events.Start();
+                Assert.True(checkedAgain.Wait(TimeSpan.FromSeconds(10)));
+            }
+        }
+
+        [Fact]
         public void OneTimeStartReplacesAnExistingSubscriptionAndStopUnsubscribesOnce()
         {
             using (var client = Client())

@@ -451,7 +451,7 @@ namespace Cyretix.As.Oib.Client
 
       public void Start()
       {
-        if (_thread == null)
+        if (_thread == null || !_thread.IsAlive)
         {
           _thread = new Thread(ThreadFunction);
           _thread.Start();
