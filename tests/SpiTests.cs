@@ -198,6 +198,26 @@ namespace Cyretix.As.Oib.Client.Tests
             finally
             {
                 session.Dispose();
+                session.Dispose(); // once for each holder
+            }
+        }
+
+        [Fact]
+        public void DisposingOneOfTwoAccessesLeavesTheOthersDownloadsArriving()
+        {
+            using (var line1 = NewClient())
+            using (var line2 = NewClient(@"Lines\Line2"))
+            using (var access = line1.GetOibSpiAccess(9309))
+            using (var events = line1.GetOibSpiEvents(access))
+            {
+                var received = new BlockingCollection<RecipeSecifiedForStationEventArgs>();
+                events.RecipeSecifiedForStation += (s, e) => received.Add(e);
+                events.StartDownloadEvents();
+                line2.GetOibSpiAccess(9310).Dispose();
+
+                Assert.True(access.Session.IsConnected());
+                Download(@"Lines\Line1\Placer1", 1, "ScheduleE", 1, @"Recipes\Kept");
+                Assert.Equal(@"Recipes\Kept", Take(received).RecipeFullName);
             }
         }
     }

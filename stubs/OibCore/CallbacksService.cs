@@ -20,6 +20,7 @@ namespace OibCore
         /// <summary>extcontrol LINE ping|status|newdata [UID ...]: the setup center calls the external control receivers of LINE.</summary>
         public string CmdExtControl(string[] args)
         {
+            if (args.Length < 2) { return "Usage: extcontrol LINE ping|status|newdata [UID ...]"; }
             var locations = args.Skip(2).Select(uid => new PackagingUnitLocation { LinePath = args[0], PackagingUnit = new PackagingUnit { UID = uid } }).ToArray();
             return CallReceivers(OibConstants.ServiceNameSetupCenterExternalControl, args[0], address =>
             {
@@ -39,6 +40,7 @@ namespace OibCore
         /// <summary>tracer LINE ping|checkin|data: the tracer calls the traceability receivers of LINE.</summary>
         public string CmdTracer(string[] args)
         {
+            if (args.Length < 2) { return "Usage: tracer LINE ping|checkin|data"; }
             return CallReceivers<ITraceabilityOibService>(OibConstants.ServiceNameTraceability, args[0], tracer =>
             {
                 switch (args[1].ToLowerInvariant())
@@ -54,6 +56,7 @@ namespace OibCore
         /// <summary>gatekeeper LINE ping|request|released|failed|scanner: the board gate keeper calls the board notification receivers of LINE.</summary>
         public string CmdGateKeeper(string[] args)
         {
+            if (args.Length < 2) { return "Usage: gatekeeper LINE ping|request|released|failed|scanner"; }
             return CallReceivers<IBoardNotification>(OibConstants.ServiceNameBoardGateKeeper, args[0], gateKeeper =>
             {
                 switch (args[1].ToLowerInvariant())

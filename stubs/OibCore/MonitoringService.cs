@@ -21,6 +21,7 @@ namespace OibCore
         /// <summary>Command "monitoring KIND LINEPATH": publishes the monitoring event KIND (e.g. BoardProcessed) for a line.</summary>
         public string CmdMonitoring(string[] args)
         {
+            if (args.Length < 2) { return "Usage: monitoring KIND LINEPATH; kinds: " + string.Join(", ", Enum.GetNames(typeof(MonitoringEventKind))); }
             var notification = new MonitoringNotification
             {
                 Kind = (MonitoringEventKind)Enum.Parse(typeof(MonitoringEventKind), args[0], true),

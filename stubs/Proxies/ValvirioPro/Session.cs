@@ -17,7 +17,7 @@ namespace Cyretix.As.Oib.ValvirioPro.Proxy.Architecture.Objects
 
     public delegate void ServiceReconnectExtendedEvent(Session session, string strComment);
 
-    /// <summary>Hands out one session per adapter address.</summary>
+    /// <summary>Hands out one session per adapter address; it lives until each holder it was handed to disposes it.</summary>
     public static class SessionManager
     {
         private static readonly Dictionary<Uri, Session> Sessions = new Dictionary<Uri, Session>();
@@ -37,14 +37,21 @@ namespace Cyretix.As.Oib.ValvirioPro.Proxy.Architecture.Objects
                     session = new Session(address, CurrentCallbackEndpointBase);
                     Sessions.Add(address.Uri, session);
                 }
+                session.Holders++;
                 return session;
             }
         }
 
-        internal static void Remove(Uri address)
+        /// <summary>Lets go of one holder's session; true when it was the last holder, and the session is forgotten.</summary>
+        internal static bool Release(Uri address, Session session)
         {
             lock (Sessions)
+            {
+                if (--session.Holders > 0)
+                    return false;
                 Sessions.Remove(address);
+                return true;
+            }
         }
     }
 
@@ -57,6 +64,7 @@ namespace Cyretix.As.Oib.ValvirioPro.Proxy.Architecture.Objects
         private bool _connected;
 
         internal readonly object Sync = new object();
+        internal int Holders;
 
         public event ServiceUnreachableExtendedEvent ServiceUnreachableExtended;
         public event ServiceReconnectExtendedEvent ServiceReconnectExtended;
@@ -140,7 +148,8 @@ namespace Cyretix.As.Oib.ValvirioPro.Proxy.Architecture.Objects
 
         public void Dispose()
         {
-            SessionManager.Remove(_address.Uri);
+            if (!SessionManager.Release(_address.Uri, this))
+                return;
             _closing.Set();
             _watch.Join();
             SubscriptionService.Close();
