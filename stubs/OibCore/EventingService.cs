@@ -359,9 +359,10 @@ namespace OibCore
         /// <summary>Command "notify KIND LINEPATH STATIONPATH": publishes the setup center notification KIND (e.g. FeederPlaced) for a line and a station.</summary>
         public string CmdNotify(string[] args)
         {
-            if (args.Length < 2) { return "Usage: notify KIND LINEPATH STATIONPATH; kinds: " + string.Join(", ", typeof(IValvirioSetupCenterNotifyDuplex).GetMethods().Select(m => m.Name)); }
+            var kinds = string.Join(", ", typeof(IValvirioSetupCenterNotifyDuplex).GetMethods().Select(m => m.Name));
+            if (args.Length < 2) { return "Usage: notify KIND LINEPATH STATIONPATH; kinds: " + kinds; }
             var operation = typeof(IValvirioSetupCenterNotifyDuplex).GetMethods().FirstOrDefault(m => m.Name.Equals(args[0], StringComparison.OrdinalIgnoreCase));
-            if (operation == null) { throw new ArgumentException("Kinds: " + string.Join(", ", typeof(IValvirioSetupCenterNotifyDuplex).GetMethods().Select(m => m.Name))); }
+            if (operation == null) { throw new ArgumentException("Kinds: " + kinds); }
             var request = Activator.CreateInstance(operation.GetParameters()[0].ParameterType);
             var reportField = request.GetType().GetFields().First(f => f.Name.EndsWith("Report", StringComparison.Ordinal));
             var report = Activator.CreateInstance(reportField.FieldType);
