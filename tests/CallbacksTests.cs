@@ -1,5 +1,7 @@
 using System;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using www.valvirio.com.OIB._2008._05.SetupCenter.Contracts.Data;
 using www.valvirio.com.OIB._2011._07.BoardGateKeeper.Contracts.Service;
 using Xunit;
@@ -138,16 +140,39 @@ namespace Cyretix.As.Oib.Client.Tests
         }
 
         [Fact]
-        public void ReceiverOfALineNotInTheLayoutStartsUnregistered()
+        public void ReceiverOfALineNotInTheLayoutFailsToStartUnregistered()
         {
             using (var client = Client("Lines\\Unknown"))
             using (var receiver = client.GetOibBoardGateKeeperEvents(9108, NoSharing))
             {
-                receiver.Start();
+                Assert.Throws<ApplicationException>(() => receiver.Start());
 
-                Assert.True(receiver.IsStarted);
+                Assert.False(receiver.IsStarted);
                 Assert.Null(client.GetServiceRegistration(OibConstants.ServiceNameBoardGateKeeper,
                     ProxyHelper.GetBoardGateKeeperCallbackAddress(9108, client.CompanyName, client.ApplicationName, client.LineFullPath)));
+            }
+        }
+
+        [Fact]
+        public void AReceiverWhoseEndpointFailedToOpenOpensItOnTheNextStart()
+        {
+            using (var client = Client())
+            using (var control = client.GetOibSetupCenterExternalControlEvents(9109, NoSharing))
+            using (var tracer = client.GetOibTraceabilityEvents(9110, NoSharing))
+            using (var gateKeeper = client.GetOibBoardGateKeeperEvents(9111, NoSharing))
+            {
+                foreach (var receiver in new OibCallbackEventsService[] { control, tracer, gateKeeper })
+                {
+                    var portInUse = new TcpListener(IPAddress.Any, receiver.CallbackPort);
+                    portInUse.Start();
+                    Assert.Throws<ApplicationException>(() => receiver.Start());
+                    portInUse.Stop();
+                    receiver.Start();
+                }
+
+                Assert.Equal("null", Answer(9109, "extcontrol Lines\\Line1 status R1"));
+                Assert.Equal("RC_TRCDATA_CONFIRMED", Answer(9110, "tracer Lines\\Line1 data"));
+                Assert.Equal("null", Answer(9111, "gatekeeper Lines\\Line1 request"));
             }
         }
     }

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.ServiceModel;
 using System.Threading;
@@ -155,6 +157,7 @@ namespace Cyretix.As.Oib.Client.Tests
             using (var manager = client.GetSubscriptionManagerClient())
             {
                 Assert.ThrowsAny<FaultException>(() => manager.Subscribe("EventingTests:Unknown", new Subscribe()));
+                Assert.ThrowsAny<FaultException>(() => manager.GetStatus(new Identifier { Value = Guid.NewGuid().ToString("B") }, new GetStatus())); // its message is logged as it is
                 Assert.Contains(OibConstants.SubscriptionTopicSetupCenter, manager.GetAvailableSubscriptionTopics());
             }
         }
@@ -273,6 +276,53 @@ namespace Cyretix.As.Oib.Client.Tests
                 events.SubscriptionHealthStatus += (s, a) => checkedAgain.Set();
                 events.Start();
                 Assert.True(checkedAgain.Wait(TimeSpan.FromSeconds(10)));
+            }
+        }
+
+        [Fact]
+        public void MinimumCheckIntervalMeansNoChecking()
+        {
+            using (var client = Client())
+            using (var events = Events(client, SubscriptionType.OneTime, 9158, TimeSpan.MinValue))
+            {
+                var recorder = new Recorder(events);
+                events.Start();
+                Notify("FeederPlaced", Line1, Placer1);
+
+                Assert.IsType<FeederPlacedEventArgs>(recorder.Received.Single());
+            }
+        }
+
+        [Fact]
+        public void AReceiverWhoseEndpointFailedToOpenOpensItOnTheNextStart()
+        {
+            using (var client = Client())
+            using (var events = Events(client, SubscriptionType.OneTime, 9159, TimeSpan.Zero))
+            {
+                var recorder = new Recorder(events);
+                var portInUse = new TcpListener(IPAddress.Any, 9159);
+                portInUse.Start();
+                Assert.Throws<ApplicationException>(() => events.Start());
+                portInUse.Stop();
+                events.Start();
+                Notify("FeederPlaced", Line1, Placer1);
+
+                Assert.IsType<FeederPlacedEventArgs>(recorder.Received.Single());
+            }
+        }
+
+        [Fact]
+        public void AServiceLeftUndisposedDoesNotKeepTheProcessAlive()
+        {
+            using (var client = Client())
+            using (var events = Events(client, SubscriptionType.OneTime, 9160, TimeSpan.Zero))
+            {
+                events.Start();
+                Func<object, Type, string, object> field = (owner, type, name) => type.GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(owner);
+                foreach (var worker in new[] { field(events, typeof(OibService), "_serviceHealthcheckThread"), field(events, typeof(OibCoreEventService), "_subscriptionMaintenanceThread") })
+                {
+                    Assert.True(((Thread)field(worker, worker.GetType(), "_thread")).IsBackground);
+                }
             }
         }
 

@@ -146,6 +146,11 @@ namespace Cyretix.As.Oib.Client
                 }
                 catch (Exception ex)
                 {
+                    if (_serviceHost != null)
+                    {
+                        _serviceHost.Abort();
+                        _serviceHost = null;
+                    }
                     GenericThrowAndLog(string.Format("Failed to initialize setup center external control receiver endpoint '{0}'.", endpointAddress), ex);
                 }
 

@@ -54,6 +54,11 @@ namespace Cyretix.As.Oib.Client
                 }
                 catch (Exception ex)
                 {
+                    if (_serviceHost != null)
+                    {
+                        _serviceHost.Abort();
+                        _serviceHost = null;
+                    }
                     GenericThrowAndLog(string.Format("Failed to initialize traceability event receiver endpoint '{0}'.", endpointAddress), ex);
                 }
 
@@ -158,6 +163,7 @@ namespace Cyretix.As.Oib.Client
             catch (Exception ex)
             {
                 Log.Err("Error registering traceability receiver: {0}", ex.Message, ex);
+                throw;
             }
         }
         #endregion

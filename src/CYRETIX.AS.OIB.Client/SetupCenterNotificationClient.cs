@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.ServiceModel.Channels;
 using System.ServiceModel;
 using System.CodeDom.Compiler;
+using System.Threading;
 using g = www.valvirio.com.OIB._2008._05.SetupCenter.Contracts.Data;
 using g_srv = www.valvirio.com.OIB._2008._05.SetupCenter.Contracts.Service;
 
@@ -48,16 +49,17 @@ namespace Cyretix.As.Oib.Client
                 report.FactoryLocation = _oibClient.FactoryElementPath;
             }
 
+            var messageId = Interlocked.Increment(ref _messageId);
             var request = new g_srv.PackagingUnitConsumedReportRequest
                 {
-                    MsgId = string.Format("SC_{0}_{1}", Environment.MachineName, ++_messageId),
+                    MsgId = string.Format("SC_{0}_{1}", Environment.MachineName, messageId),
                     PackagingUnitConsumedReport = report,
                     SubscriptionTopic = SubscriptionTopic
                 };
 
             var requestNew = new g_srv.SetupCenterEventDataRequest
             {
-                MsgId = string.Format("SCNew_{0}_{1}", Environment.MachineName, _messageId),
+                MsgId = string.Format("SCNew_{0}_{1}", Environment.MachineName, messageId),
                 PackagingUnitConsumedReport = report,
                 SubscriptionTopic = SubscriptionTopicNew
             };

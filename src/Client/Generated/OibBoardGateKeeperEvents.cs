@@ -65,6 +65,11 @@ namespace Cyretix.As.Oib.Client
                 }
                 catch (Exception ex)
                 {
+                    if (_serviceHost != null)
+                    {
+                        _serviceHost.Abort();
+                        _serviceHost = null;
+                    }
                     GenericThrowAndLog(string.Format("Failed to initialize board gate keeper event receiver endpoint '{0}'.", endpointAddress), ex);
                 }
 
@@ -173,6 +178,7 @@ namespace Cyretix.As.Oib.Client
             catch (Exception ex)
             {
                 Log.Err("Error registering  board notification  receiver: {0}", ex.Message, ex);
+                throw;
             }
         }
 

@@ -65,6 +65,10 @@ namespace Cyretix.As.Oib.Client {
           }
         }
         catch (Exception e) {
+          if (_serviceHost != null) {
+            _serviceHost.Abort();
+            _serviceHost = null;
+          }
           GenericThrowAndLog(string.Format("Failed to initialize setup center event receiver endpoint '{0}'.", DeliveryEndpoint), e);
         }
 
@@ -432,7 +436,7 @@ namespace Cyretix.As.Oib.Client {
     private bool ApplyComponentFilter(string componentName) {
       if (ComponentFilterByName == null)
         return true;
-      if (ComponentFilterByName.ContainsKey(componentName))
+      if (componentName != null && ComponentFilterByName.ContainsKey(componentName))
         return true;
       return false;
     }

@@ -31,7 +31,7 @@ namespace Cyretix.As.Oib.Client
       
       _subscriptionMaintenanceThread = new SubscriptionMaintenanceThread(
         this,
-        OibCoreSubscriptionParamters.CheckSubscription,
+        OibCoreSubscriptionParamters.CheckSubscription == TimeSpan.MinValue ? TimeSpan.Zero : OibCoreSubscriptionParamters.CheckSubscription,
         OibCoreSubscriptionParamters.SubscriptionType == SubscriptionType.Permanent
           ? TimeSpan.Zero
           : OibConstants.DefaultRenewInterval);
@@ -151,20 +151,25 @@ namespace Cyretix.As.Oib.Client
       if (!IsStarted)
         return;
 
-      using (var subscriptio = OibClient.GetSubscriptionManagerClient())
+      try
       {
-        if (OibCoreSubscriptionParamters.SubscriptionType == SubscriptionType.OneTime)
+        using (var subscriptio = OibClient.GetSubscriptionManagerClient())
         {
-          Unsubscribe(subscriptio);
-        }
-        else
-        {
-          Pause(subscriptio);
+          if (OibCoreSubscriptionParamters.SubscriptionType == SubscriptionType.OneTime)
+          {
+            Unsubscribe(subscriptio);
+          }
+          else
+          {
+            Pause(subscriptio);
+          }
         }
       }
-
-      _subscriptionMaintenanceThread.Stop();
-      base.Stop();
+      finally
+      {
+        _subscriptionMaintenanceThread.Stop();
+        base.Stop();
+      }
       
       Log.Inf("{0}: Stop of event processing.", OibServiceDisplayName);
     }
@@ -391,8 +396,14 @@ namespace Cyretix.As.Oib.Client
           {
             Thread.Sleep(1000);
 
-            if (!_active)
-              return;
+            lock (this)
+            {
+              if (!_active)
+              {
+                _thread = null; // Start after this point starts a new thread
+                return;
+              }
+            }
 
             if ((_subscriptionCheckInterval != TimeSpan.Zero) && (_nextCheck < DateTime.Now))
             {
@@ -451,14 +462,17 @@ namespace Cyretix.As.Oib.Client
 
       public void Start()
       {
-        if (_thread == null || !_thread.IsAlive)
+        lock (this)
         {
-          _thread = new Thread(ThreadFunction);
-          _thread.Start();
-          _thread.Name = "OIB Subscr. maintanance - " + _serivce.OibServiceDisplayName;
-        }
+          if (_thread == null || !_thread.IsAlive)
+          {
+            _thread = new Thread(ThreadFunction) { IsBackground = true };
+            _thread.Start();
+            _thread.Name = "OIB Subscr. maintanance - " + _serivce.OibServiceDisplayName;
+          }
 
-        _active = true;
+          _active = true;
+        }
 
         _nextRenew = DateTime.Now.Add(_renewInterval);
         _nextCheck = DateTime.Now.Add(_subscriptionCheckInterval);

@@ -414,7 +414,7 @@ namespace Cyretix.As.Oib.Client
                 // create perf. thread, if not done yet
                 if (_thread == null)
                 {
-                    _thread = new Thread(ThreadFunction);
+                    _thread = new Thread(ThreadFunction) { IsBackground = true };
                     _thread.Start();
 
                     _thread.Name = "OIB service availability test";

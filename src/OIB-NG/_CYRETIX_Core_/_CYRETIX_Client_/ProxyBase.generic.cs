@@ -201,6 +201,15 @@ namespace Cyretix.As.Oib.Client
             finally
             {
                 _proxy = default(T);
+
+                try
+                {
+                    ChannelFactory.Close();
+                }
+                catch
+                {
+                    ChannelFactory.Abort();
+                }
             }
         }
 
@@ -488,9 +497,9 @@ namespace Cyretix.As.Oib.Client
 
             Log.Err(message, ex);
 
-            if (isRetry) // was retry already
+            if (isRetry) // was retry already: the reflective call wraps what the service threw
             {
-                throw ex;
+                throw ex is TargetInvocationException && ex.InnerException != null ? ex.InnerException : ex;
             }
 
             Exception root = ex;

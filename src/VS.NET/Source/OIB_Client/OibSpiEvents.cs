@@ -70,6 +70,7 @@ namespace Cyretix.As.Oib.Client
                         new ServiceUnreachableExtendedEvent(SessionOnServiceUnreachableExtended);
                     _oibSpiAccess.Session.ServiceReconnectExtended -=
                         new ServiceReconnectExtendedEvent(SessionOnServiceReconnectExtended);
+                    _oibSpiAccess.Session.SubscriptionService.SubscribedPropertyUpdate -= SubscriptionServiceOnSubscribedPropertyUpdate;
                 }
             }
             catch

@@ -49,7 +49,7 @@ namespace Cyretix.As.Oib.Client
         {
             object[] parameters;
             Exception ex = ExtractException(par1, par2, par3, par4, par5, par6, par7, out parameters);
-            InternalLog(TraceEventType.Error, String.Format(message, parameters), ex);
+            InternalLog(TraceEventType.Error, Format(message, parameters), ex);
         }
 
         /// <summary>
@@ -60,7 +60,7 @@ namespace Cyretix.As.Oib.Client
         {
             object[] parameters;
             Exception ex = ExtractException(par1, par2, par3, par4, par5, par6, par7, out parameters);
-            InternalLog(TraceEventType.Warning, String.Format(message, parameters), ex);
+            InternalLog(TraceEventType.Warning, Format(message, parameters), ex);
         }
 
         /// <summary>
@@ -71,7 +71,7 @@ namespace Cyretix.As.Oib.Client
         {
             object[] parameters;
             Exception ex = ExtractException(par1, par2, par3, par4, par5, par6, par7, out parameters);
-            InternalLog(TraceEventType.Information, String.Format(message, parameters), ex);
+            InternalLog(TraceEventType.Information, Format(message, parameters), ex);
         }
 
 
@@ -83,7 +83,22 @@ namespace Cyretix.As.Oib.Client
         {
             object[] parameters;
             Exception ex = ExtractException(par1, par2, par3, par4, par5, par6, par7, out parameters);
-            InternalLog(TraceEventType.Verbose, String.Format(message, parameters), ex);
+            InternalLog(TraceEventType.Verbose, Format(message, parameters), ex);
+        }
+
+        /// <summary>
+        /// Formats the message; a message that is no format string (e.g. a stray brace in external text) is logged as it is.
+        /// </summary>
+        private static string Format(string message, object[] parameters)
+        {
+            try
+            {
+                return String.Format(message, parameters);
+            }
+            catch (FormatException)
+            {
+                return message;
+            }
         }
 
         /// <summary>
@@ -153,28 +168,28 @@ namespace Cyretix.As.Oib.Client
 					switch (level)
 					{
 						case TraceEventType.Critical:
+                            logger.Fatal(message, e);
+
                             if (log != null)
                             {
                                 log.WriteEntry(logMessage, EventLogEntryType.Error);
                             }
-                            
-                            logger.Fatal(message, e);
 							break;
 						case TraceEventType.Error:
+                            logger.Error(message, e);
+
                             if (log != null)
                             {
                                 log.WriteEntry(logMessage, EventLogEntryType.Error);
                             }
-                            
-                            logger.Error(message, e);
 							break;
 						case TraceEventType.Warning:
+                            logger.Warn(message, e);
+
                             if (log != null)
                             {
                                 log.WriteEntry(logMessage, EventLogEntryType.Warning);
                             }
-                            
-                            logger.Warn(message, e);
 							break;
 
                         case TraceEventType.Information:
