@@ -10,7 +10,7 @@ using Xunit;
 
 namespace Cyretix.As.Oib.Client.Tests
 {
-    /// <summary>Line control (issue 8): the LineControlSession of OibLineControlAccess against the stand-in adapter.</summary>
+    /// <summary>Line control: the LineControlSession of OibLineControlAccess against the stand-in adapter.</summary>
     [Collection("core")]
     public class LineControlTests
     {

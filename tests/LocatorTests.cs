@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Cyretix.As.Oib.Client.Tests
 {
-    /// <summary>OibClient's own jobs (issue 3) against the stand-in OIB Core.</summary>
+    /// <summary>OibClient's own jobs against the stand-in OIB Core.</summary>
     [Collection("core")]
     public class LocatorTests
     {
