@@ -688,9 +688,9 @@ namespace Cyretix.As.Oib.Client
         public EventingAdministrationClient GetEventingAdministrationClient()
         {
             if (IsDisposed) { throw new ObjectDisposedException(GetType().Name); }
-            EndpointAddress eventSubscriptionManagerEndpointAddress = ProxyHelper.GetEventingAdministrationEndpointAddress(CoreComputerName);
-            var eventSubscriptionManagerBinding = EndpointHelper.CreateDefaultBinding(eventSubscriptionManagerEndpointAddress, PortsharingMode.WithoutTcpPortsharing);
-            return new EventingAdministrationClient(eventSubscriptionManagerBinding, eventSubscriptionManagerEndpointAddress);
+            EndpointAddress eventingAdministrationEndpointAddress = ProxyHelper.GetEventingAdministrationEndpointAddress(CoreComputerName);
+            var eventingAdministrationBinding = EndpointHelper.CreateDefaultBinding(eventingAdministrationEndpointAddress, PortsharingMode.WithoutTcpPortsharing);
+            return new EventingAdministrationClient(eventingAdministrationBinding, eventingAdministrationEndpointAddress);
         }
 
         public SetupCenterNotificationClient GetSetupCenterNotificationClient(bool useMsmqEndpoint = true)
@@ -706,9 +706,9 @@ namespace Cyretix.As.Oib.Client
         public DisplayServiceAdminClient GetDisplayServiceAdministrationClient()
         {
             if (IsDisposed) { throw new ObjectDisposedException(GetType().Name); }
-            EndpointAddress eventNotificationManagerEndpointAddress = ProxyHelper.GetDisplayServiceAdministrationEndpointAddress(CoreComputerName);
-            var eventNotificationManagerBinding = EndpointHelper.CreateDefaultBinding(eventNotificationManagerEndpointAddress, PortsharingMode.WithoutTcpPortsharing);
-            return new DisplayServiceAdminClient(eventNotificationManagerBinding, eventNotificationManagerEndpointAddress);
+            EndpointAddress displayServiceAdministrationEndpointAddress = ProxyHelper.GetDisplayServiceAdministrationEndpointAddress(CoreComputerName);
+            var displayServiceAdministrationBinding = EndpointHelper.CreateDefaultBinding(displayServiceAdministrationEndpointAddress, PortsharingMode.WithoutTcpPortsharing);
+            return new DisplayServiceAdminClient(displayServiceAdministrationBinding, displayServiceAdministrationEndpointAddress);
         }
 
         #endregion
