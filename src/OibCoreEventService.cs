@@ -95,27 +95,27 @@ namespace Cyretix.As.Oib.Client
     /// </summary>
     public override void Start()
     {
-      using (var subscriptio = OibClient.GetSubscriptionManagerClient())
+      using (var subscriptionManager = OibClient.GetSubscriptionManagerClient())
       {
-        SubscriptionId = FindSubscription(subscriptio);
+        SubscriptionId = FindSubscription(subscriptionManager);
 
         if (SubscriptionId != null)
         {
           if (OibCoreSubscriptionParamters.SubscriptionType == SubscriptionType.OneTime)
           {
             Log.Inf("Subscription exists - deleting it since the type is OneTime (not permanent).");
-            Unsubscribe(subscriptio);
+            Unsubscribe(subscriptionManager);
           }
           else
           {
             Log.Inf("Subscription exists - resuming subscription (since the type is permanent).");
-            Resume(subscriptio);
+            Resume(subscriptionManager);
           }
         }
 
         if(SubscriptionId == null)
         {
-          SubscriptionId = Subscribe(subscriptio);
+          SubscriptionId = Subscribe(subscriptionManager);
         }
 
         var  monitoringInterval = TimeSpan.Zero;
@@ -153,15 +153,15 @@ namespace Cyretix.As.Oib.Client
 
       try
       {
-        using (var subscriptio = OibClient.GetSubscriptionManagerClient())
+        using (var subscriptionManager = OibClient.GetSubscriptionManagerClient())
         {
           if (OibCoreSubscriptionParamters.SubscriptionType == SubscriptionType.OneTime)
           {
-            Unsubscribe(subscriptio);
+            Unsubscribe(subscriptionManager);
           }
           else
           {
-            Pause(subscriptio);
+            Pause(subscriptionManager);
           }
         }
       }
