@@ -375,7 +375,7 @@ namespace Cyretix.As.Oib.Client
     {
       private Thread _thread;
       private bool _active;
-      private readonly OibCoreEventService _serivce;
+      private readonly OibCoreEventService _service;
       private readonly TimeSpan _subscriptionCheckInterval;
       private readonly TimeSpan _renewInterval;
       private DateTime _nextRenew;
@@ -385,7 +385,7 @@ namespace Cyretix.As.Oib.Client
       {
         _renewInterval = renewInterval;
         _subscriptionCheckInterval = subscriptionCheckInterval;
-        _serivce = service;
+        _service = service;
       }
 
       private void ThreadFunction()
@@ -410,19 +410,19 @@ namespace Cyretix.As.Oib.Client
               // do a subscription check
               try
               {
-                if (!_serivce.IsDisposed)
+                if (!_service.IsDisposed)
                 {
-                  using (var proxy = _serivce.OibClient.GetEventingAdministrationClient())
+                  using (var proxy = _service.OibClient.GetEventingAdministrationClient())
                   {
-                    _serivce.OnSubscriptionStatus(Eventing.CheckSubscription(_serivce.OibServiceDisplayName, proxy, _serivce.SubscriptionId));
+                    _service.OnSubscriptionStatus(Eventing.CheckSubscription(_service.OibServiceDisplayName, proxy, _service.SubscriptionId));
                   }
                 }
               }
               catch(Exception  exception)
               {
-                Log.Wrn("Error checking subscription '{0}'", _serivce.SubscriptionId == null ? "(null)" : _serivce.SubscriptionId.Value, exception);
+                Log.Wrn("Error checking subscription '{0}'", _service.SubscriptionId == null ? "(null)" : _service.SubscriptionId.Value, exception);
 
-                _serivce.OnSubscriptionStatus(new SubscriptionCheckResult(false, false, WS.Eventing.Contracts.Data.QueueStatus.UnexpectedError, 0));
+                _service.OnSubscriptionStatus(new SubscriptionCheckResult(false, false, WS.Eventing.Contracts.Data.QueueStatus.UnexpectedError, 0));
               }
 
               _nextCheck = DateTime.Now.Add(_subscriptionCheckInterval);
@@ -432,18 +432,18 @@ namespace Cyretix.As.Oib.Client
             {
               try
               {
-                if (!_serivce.IsDisposed)
+                if (!_service.IsDisposed)
                 {
                   // reset the subscription 
-                  using (var proxy = _serivce.OibClient.GetSubscriptionManagerClient())
+                  using (var proxy = _service.OibClient.GetSubscriptionManagerClient())
                   {
-                    _serivce.RenewSubscription(proxy);
+                    _service.RenewSubscription(proxy);
                   }
                 }
               }
               catch(Exception e)
               {
-                Log.Err("Error renewing subscription '{0}'", _serivce.SubscriptionId, e);
+                Log.Err("Error renewing subscription '{0}'", _service.SubscriptionId, e);
               }
               _nextRenew = DateTime.Now.Add(_renewInterval);
             }
@@ -468,7 +468,7 @@ namespace Cyretix.As.Oib.Client
           {
             _thread = new Thread(ThreadFunction) { IsBackground = true };
             _thread.Start();
-            _thread.Name = "OIB Subscr. maintanance - " + _serivce.OibServiceDisplayName;
+            _thread.Name = "OIB Subscr. maintanance - " + _service.OibServiceDisplayName;
           }
 
           _active = true;
