@@ -140,7 +140,7 @@ namespace Cyretix.As.Oib.Client
             // Deactivate request limit for DataContract objects
             foreach (OperationDescription operation in ChannelFactory.Endpoint.Contract.Operations)
             {
-                DataContractSerializerOperationBehavior dataContractBehavior = operation.Behaviors.Find<DataContractSerializerOperationBehavior>() as DataContractSerializerOperationBehavior;
+                DataContractSerializerOperationBehavior dataContractBehavior = operation.Behaviors.Find<DataContractSerializerOperationBehavior>();
                 
                 if (dataContractBehavior != null) 
                 {
