@@ -7,7 +7,7 @@ namespace Cyretix.As.Oib.Client
 
         internal SubscriptionHealthStatus(string queueStatus, int messagesInQueue)
         {
-            QueueStatus = queueStatus.ToString();
+            QueueStatus = queueStatus;
             MessagesInQueue = messagesInQueue;
         }
     }
