@@ -288,24 +288,24 @@ namespace Cyretix.As.Oib.Client {
              request.MaterialMovedReport != null &&
              request.MaterialMovedReport.MaterialMovementData != null &&
              ComponentFilterByName != null) {
-            var _le = new List<MaterialMoveData>();
-            foreach (var le in request.MaterialMovedReport.MaterialMovementData) {
-              if (le.Action != 1 && le.Action != 2 && le.Action != 7) {
-                _le.Add(le);
+            var filteredMoveData = new List<MaterialMoveData>();
+            foreach (var moveData in request.MaterialMovedReport.MaterialMovementData) {
+              if (moveData.Action != 1 && moveData.Action != 2 && moveData.Action != 7) {
+                filteredMoveData.Add(moveData);
               }
               else {
-                if (le.PackagingUnitLocation != null && le.PackagingUnitLocation.PackagingUnit != null) {
-                  if (ApplyComponentFilter(le.PackagingUnitLocation.PackagingUnit.ComponentName)) {
-                    _le.Add(le);
+                if (moveData.PackagingUnitLocation != null && moveData.PackagingUnitLocation.PackagingUnit != null) {
+                  if (ApplyComponentFilter(moveData.PackagingUnitLocation.PackagingUnit.ComponentName)) {
+                    filteredMoveData.Add(moveData);
                   }
                   else {
                     Log.Inf("Service '{0}': Applying component filter - removing event '{1}' for component '{2}'.",
-                      OibServiceDisplayName, le.Action, le.PackagingUnitLocation.PackagingUnit.ComponentName);
+                      OibServiceDisplayName, moveData.Action, moveData.PackagingUnitLocation.PackagingUnit.ComponentName);
                   }
                 }
               }
             }
-            request.MaterialMovedReport.MaterialMovementData = _le.ToArray();
+            request.MaterialMovedReport.MaterialMovementData = filteredMoveData.ToArray();
           }
           //----------------------------------------------
           MaterialMoved(this, new MaterialMovedEventArgs(request));
