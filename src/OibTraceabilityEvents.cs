@@ -152,8 +152,8 @@ namespace Cyretix.As.Oib.Client
 
                 using (var serviceLocator = OibClient.GetSeriviceLocatorClient())
                 {
-                    var _serviceDescription = serviceLocator.RegisterService(serviceDescription);
-                    if (_serviceDescription != null && _serviceDescription.ID != null)
+                    var registeredService = serviceLocator.RegisterService(serviceDescription);
+                    if (registeredService != null && registeredService.ID != null)
                         Log.Inf("{0} registered at OIB Core / Service Locator.", OibServiceDisplayName);
                     else
                         Log.Inf("{0} registration at OIB Core / Service Locator failed.", OibServiceDisplayName);
