@@ -164,8 +164,8 @@ namespace Cyretix.As.Oib.Client
 
                 using (var locatorClient = OibClient.GetSeriviceLocatorClient())
                 {
-                    var serviceId = locatorClient.RegisterService(serviceDescription);
-                    if (serviceId != null && serviceId.ID.HasValue)
+                    var registeredService = locatorClient.RegisterService(serviceDescription);
+                    if (registeredService != null && registeredService.ID.HasValue)
                     {
                         Log.Inf("{0} registered at OIB Core / Service Locator.", OibServiceDisplayName);
                     }
